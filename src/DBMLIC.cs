@@ -23,7 +23,7 @@ namespace TelsaNix
         public static void Connection()
         {
             string compname = SystemInformation.ComputerName.Trim().ToString();
-            conlic = new SQLiteConnection("data source=" + Application.StartupPath + "\\BravoBex.dat;Password=DB_PASSWORD_PLACEHOLDER");
+            conlic = new SQLiteConnection("data source=" + System.IO.Path.Combine(Application.StartupPath, "BravoBex.dat") + ";Password=DB_PASSWORD_PLACEHOLDER");
             scomlic = new SQLiteCommand(conlic);
             // Opening and closing once checks that the file and password work before any query
             // runs.
