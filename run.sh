@@ -22,9 +22,9 @@ serve() {
     fi
 }
 
-dotnet build stubs/SqlServer/SqlServer.csproj -nologo -v q
+dotnet build stubs/SqlServer/SqlServer.csproj -nologo -v q -clp:"ErrorsOnly;NoSummary"
 if [ "${1:-}" = --test ]; then
-    dotnet build tests/Tests.csproj -nologo -v q
+    dotnet build tests/Tests.csproj -nologo -v q -clp:"ErrorsOnly;NoSummary"
     started=
     serve tests/App.config "$(mktemp -d)/QuestionBank.db"
     [ -z "$started" ] || trap 'kill $started' EXIT
@@ -43,6 +43,6 @@ mkdir -p "$(dirname "$data")"
 if [ "${1:-}" = --sql ]; then
     exec dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll "$data" src/Schema.sql -
 fi
-dotnet build src/TelsaNix.csproj -nologo -v q
+dotnet build src/TelsaNix.csproj -nologo -v q -clp:"ErrorsOnly;NoSummary"
 serve src/App.config "$data"
 exec mono src/bin/Debug/net48/TelsaNix.exe "$@"
