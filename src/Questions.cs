@@ -404,7 +404,7 @@ namespace TelsaNix
         private void dgvQuestions_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             // double click for fill data in edit mode
-            QID = Convert.ToInt32(dgvQuestions.CurrentRow.Cells["Que_ID"].Value.ToString());
+            QID = Convert.ToInt32(dgvQuestions.CurrentRow.Cells["QUE_ID"].Value.ToString());
             // The joins mean a question whose chapter chain is incomplete returns no row, and the
             // form is then left unchanged while QID still holds the clicked id.
             DataTable dt = DBM.SelectMethod("SELECT q.QUE_ID,ch.Chap_ID,sb.Sub_ID,st.Std_ID,q.[TYPE],q.[LEVEL],q.POINT,q.QUE_DETAILS,q.OPTION1,q.ANSWER1,q.OPTION2,q.ANSWER2,q.OPTION3,q.ANSWER3,q.OPTION4,q.ANSWER4,q.OPTION5,q.ANSWER5,q.OPTION6,q.ANSWER6,q.OPTION7,q.ANSWER7,q.OPTION8,q.ANSWER8,q.[STATUS],q.HINT,q.EXPLENETION,q.VERIFYMODE,q.FLAG,q.USERNAME,q.[DATE],ch.Chap_Name,ch.Chap_No,ch.Marks,sb.Subject_Name,st.Std_Name From Questions q inner join CHAPTER ch on ch.Chap_ID=q.Chap_ID inner join Subject sb on sb.Sub_ID = ch.Sub_ID inner join Standard st on st.Std_ID = sb.Std_ID Where q.Que_ID = '" + QID + "'");
@@ -625,7 +625,7 @@ namespace TelsaNix
         private void dgvQuestions_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
             // hide column and width of column
-            dgvQuestions.Columns["Que_ID"].Visible = false;
+            dgvQuestions.Columns["QUE_ID"].Visible = false;
             // Each Que_Details cell is replaced with a rich text cell so that the stored RTF
             // renders instead of showing raw markup; this runs after every rebind because binding
             // recreates the cells.
@@ -633,14 +633,14 @@ namespace TelsaNix
             {
                 DataGridViewRichTextBox.DataGridViewRichTextBoxCell c1 = new
                DataGridViewRichTextBox.DataGridViewRichTextBoxCell();
-                dgvQuestions["Que_Details", i] = c1;
+                dgvQuestions["QUE_DETAILS", i] = c1;
             }
-            dgvQuestions.Columns["Type"].Width = 60;
-            dgvQuestions.Columns["Level"].Width = 60;
-            dgvQuestions.Columns["Point"].Width = 60;
-            dgvQuestions.Columns["Que_Details"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            dgvQuestions.Columns["Que_Details"].MinimumWidth = 20;
-            dgvQuestions.Columns["Status"].Width = 60;
+            dgvQuestions.Columns["TYPE"].Width = 60;
+            dgvQuestions.Columns["LEVEL"].Width = 60;
+            dgvQuestions.Columns["POINT"].Width = 60;
+            dgvQuestions.Columns["QUE_DETAILS"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+            dgvQuestions.Columns["QUE_DETAILS"].MinimumWidth = 20;
+            dgvQuestions.Columns["STATUS"].Width = 60;
         }
         #endregion
 

@@ -77,6 +77,14 @@ public static class Translator
         {
             sql = top.Groups[1].Value + sql.Substring(top.Length).TrimEnd() + " LIMIT " + top.Groups[2].Value + top.Groups[3].Value;
         }
+        // A selected column keeps the name that the query wrote, as SQL Server's does; SQLite would
+        // give its declared name.
+        var select = Regex.Match(sql, @"^(\s*select\s+)(.*?)(\s+from\s.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+        if (select.Success)
+        {
+            sql = select.Groups[1].Value + string.Join(",", SplitTopLevel(select.Groups[2].Value)
+                .Select(c => Regex.Replace(c, @"^\s*(?:\[?\w+\]?\.)?\[?(\w+)\]?\s*$", "$0 AS [$1]"))) + select.Groups[3].Value;
+        }
         // 'True' and 'False' compared with or assigned to a bit column are 1 and 0.
         sql = Regex.Replace(sql, @"(\w+)\]?(\s*(?:=|<>|!=)\s*)" + Lit, m =>
             bitColumns.Contains(m.Groups[1].Value) ? m.Value.Substring(0, m.Length - m.Groups[3].Length - 2) + Bit(literals[int.Parse(m.Groups[3].Value)], m.Groups[3].Value) : m.Value);
