@@ -29,7 +29,7 @@ if [ "${1:-}" = --test ]; then
     serve tests/App.config "$(mktemp -d)/QuestionBank.db"
     [ -z "$started" ] || trap 'kill $started' EXIT
     out=tests/bin/Debug/net48
-    xvfb-run -a mono "$out/xunit.console.exe" "$out/Tests.dll" -noshadow | tee "$out/results.txt" || true
+    timeout 1200 xvfb-run -a mono "$out/xunit.console.exe" "$out/Tests.dll" -noshadow | tee "$out/results.txt" || true
     summary=$(grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*, Skipped: [0-9]*' "$out/results.txt" | tail -1)
     read -r total errors failed skipped <<< "$(echo "$summary" | tr -dc '0-9 ' | tr -s ' ')"
     if [ -z "$summary" ]; then total=1 errors=1 failed=0 skipped=0; fi

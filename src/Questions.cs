@@ -425,8 +425,8 @@ namespace TelsaNix
                 // Setting SelectedValue in code does not raise SelectionChangeCommitted, so the
                 // handlers are called by hand to reload the dependent subject and chapter lists in
                 // order.
-                cmbStandard.SelectedValue = dt.Rows[0]["Std_ID"].ToString(); cmbStandard_SelectionChangeCommitted(sender, e);
-                cmbSubject.SelectedValue = dt.Rows[0]["Sub_ID"].ToString(); cmbSubject_SelectionChangeCommitted(sender, e);
+                cmbStandard.SelectedValue = dt.Rows[0]["Std_ID"]; cmbStandard_SelectionChangeCommitted(sender, e);
+                cmbSubject.SelectedValue = dt.Rows[0]["Sub_ID"]; cmbSubject_SelectionChangeCommitted(sender, e);
                 cmbChapter.SelectedValue = dt.Rows[0]["Chap_ID"].ToString();
                 if (dt.Rows[0]["Level"].ToString() == "E") rbEasy.Checked = true; else if (dt.Rows[0]["Level"].ToString() == "M") rbMedium.Checked = true; else rbHigh.Checked = true;
                 txtPoint.Text = dt.Rows[0]["Point"].ToString();
@@ -601,9 +601,9 @@ namespace TelsaNix
             }
 
 
-            // The base clause already limits the grid to active rows, so choosing Close or All in
-            // the status filter still returns only active questions.
-            dgvQuestions.DataSource = DBM.SelectMethod("SELECT Top(20) q.QUE_ID,q.[TYPE],q.[LEVEL],q.POINT,q.QUE_DETAILS,q.[STATUS] From Questions q inner join CHAPTER ch on ch.Chap_ID=q.Chap_ID inner join Subject sb on sb.Sub_ID = ch.Sub_ID inner join Standard st on st.Std_ID = sb.Std_ID Where q.STATUS ='true' " + search + " Order by q.Que_ID DESC");
+            // The status filter alone limits the rows by status: Close finds closed questions and
+            // All shows every status.
+            dgvQuestions.DataSource = DBM.SelectMethod("SELECT Top(20) q.QUE_ID,q.[TYPE],q.[LEVEL],q.POINT,q.QUE_DETAILS,q.[STATUS] From Questions q inner join CHAPTER ch on ch.Chap_ID=q.Chap_ID inner join Subject sb on sb.Sub_ID = ch.Sub_ID inner join Standard st on st.Std_ID = sb.Std_ID Where 1=1 " + search + " Order by q.Que_ID DESC");
             dgvQuestions.ClearSelection();
             lbCount.Text = dgvQuestions.Rows.Count.ToString();
             Cursor.Current = Cursors.Default;
