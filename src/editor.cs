@@ -230,7 +230,7 @@ namespace TelsaNix
         }
 
         /// <summary>
-        /// "1. " goes at the start of the caret's line, and each '\n' inside the selection gets the
+        /// "1. " goes at the start of the selection's first line, and each '\n' inside the selection gets the
         /// next number. A three-line selection gets "1. ", "2. " and "3. ".
         /// </summary>
         private void toolStripbtnnumbulet_Click(object sender, EventArgs e)
@@ -238,7 +238,7 @@ namespace TelsaNix
             string s = rtBox.SelectedText;
             int ss = rtBox.SelectionStart;
             int sl = rtBox.SelectionLength;
-            rtBox.SelectionStart = rtBox.GetFirstCharIndexOfCurrentLine();
+            rtBox.SelectionStart = rtBox.GetFirstCharIndexFromLine(rtBox.GetLineFromCharIndex(ss));
             rtBox.SelectionLength = 0;
             rtBox.SelectedText = "1. ";
             int x = 2;

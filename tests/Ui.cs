@@ -19,16 +19,18 @@ namespace TelsaNix.Tests
         public static void Call(object owner, string handler, EventArgs e = null) =>
             owner.GetType().GetMethod(handler, Any).Invoke(owner, new object[] { owner, e ?? EventArgs.Empty });
 
-        /// <summary>Runs the action, answering each message box it shows; returns their texts.</summary>
+        /// <summary>Runs the action, answering each box or dialog it shows; returns their texts.</summary>
         public static List<string> Boxes(Action action, DialogResult answer = DialogResult.OK)
         {
             var texts = new List<string>();
             EventHandler idle = (s, e) =>
             {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
-                    texts.Add((string)box.GetType().GetField("msgbox_text", Any).GetValue(box));
-                    box.DialogResult = answer;
+                    // A message box gives its text; a file, font or colour dialog is cancelled.
+                    bool message = box.GetType().Name == "MessageBoxForm";
+                    texts.Add(message ? (string)box.GetType().GetField("msgbox_text", Any).GetValue(box) : "dialog");
+                    box.DialogResult = message ? answer : DialogResult.Cancel;
                 }
             };
             Application.Idle += idle;
