@@ -13,6 +13,7 @@ namespace TelsaNix.Tests
         [InlineData(new[] { "TestType" }, "TestType")]
         public void StartOpensTheNamedForm(string[] args, string expected)
         {
+            Ui.CloseAll();
             string opened = null;
             EventHandler idle = (s, e) =>
             {

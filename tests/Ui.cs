@@ -45,9 +45,19 @@ namespace TelsaNix.Tests
             return texts;
         }
 
+        /// <summary>Closes the forms that an earlier test left open.</summary>
+        public static void CloseAll()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                form.Close();
+            }
+        }
+
         /// <summary>Opens the form as the start does and shows it, with no message box expected.</summary>
         public static T Open<T>(string name) where T : Form
         {
+            CloseAll();
             T form = (T)Program.StartForm(name);
             Assert.Empty(Boxes(() => { form.Show(); Application.DoEvents(); }));
             return form;
