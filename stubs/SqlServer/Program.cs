@@ -174,7 +174,7 @@ public class Session
     }
 
     /// <summary>Sends what was written as a reply message, split into packets.</summary>
-    void Send(byte type = 0x04)
+    void Send()
     {
         byte[] data = output.ToArray();
         output = new MemoryStream();
@@ -184,7 +184,7 @@ public class Session
             int size = Math.Min(PacketSize - 8, data.Length - offset);
             bool last = offset + size >= data.Length;
             int length = size + 8;
-            net.Write(new byte[] { type, (byte)(last ? 1 : 0), (byte)(length >> 8), (byte)length, 0, 0, id++, 0 });
+            net.Write(new byte[] { 0x04, (byte)(last ? 1 : 0), (byte)(length >> 8), (byte)length, 0, 0, id++, 0 });
             net.Write(data, offset, size);
             if (last)
             {
@@ -339,7 +339,7 @@ public class Session
             foreach (string sql in Translator.Translate(batch, db))
             {
                 using var cmd = new SqliteCommand(sql, db);
-                foreach (var p in parameters.Where(p => sql.Contains(p.ParameterName, StringComparison.OrdinalIgnoreCase)))
+                foreach (var p in parameters)
                 {
                     cmd.Parameters.Add(new SqliteParameter(p.ParameterName, p.Value));
                 }
