@@ -785,10 +785,10 @@ namespace TelsaNix
             // 
             this.chkans8.AutoSize = true;
             this.chkans8.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.chkans8.Location = new System.Drawing.Point(5, 212);
+            this.chkans8.Location = new System.Drawing.Point(5, 244);
             this.chkans8.Name = "chkans8";
             this.chkans8.Size = new System.Drawing.Size(15, 14);
-            this.chkans8.TabIndex = 6;
+            this.chkans8.TabIndex = 7;
             this.chkans8.UseVisualStyleBackColor = true;
             // 
             // chkans4
@@ -805,10 +805,10 @@ namespace TelsaNix
             // 
             this.chkans7.AutoSize = true;
             this.chkans7.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.chkans7.Location = new System.Drawing.Point(5, 178);
+            this.chkans7.Location = new System.Drawing.Point(5, 212);
             this.chkans7.Name = "chkans7";
             this.chkans7.Size = new System.Drawing.Size(15, 14);
-            this.chkans7.TabIndex = 5;
+            this.chkans7.TabIndex = 6;
             this.chkans7.UseVisualStyleBackColor = true;
             // 
             // chkans3
@@ -825,10 +825,10 @@ namespace TelsaNix
             // 
             this.chkans6.AutoSize = true;
             this.chkans6.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.chkans6.Location = new System.Drawing.Point(5, 244);
+            this.chkans6.Location = new System.Drawing.Point(5, 178);
             this.chkans6.Name = "chkans6";
             this.chkans6.Size = new System.Drawing.Size(15, 14);
-            this.chkans6.TabIndex = 7;
+            this.chkans6.TabIndex = 5;
             this.chkans6.UseVisualStyleBackColor = true;
             // 
             // chkAns2

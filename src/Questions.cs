@@ -294,11 +294,11 @@ namespace TelsaNix
                         // if the text does not match a bound item, which lands in the catch below.
                         int chap_id = Convert.ToInt32(cmbChapter.SelectedValue.ToString());
                         SqlCommand cmd = new SqlCommand("", DBM.con_Main);
-                        // An update keeps the original chapter, date and row identity; only the
-                        // insert branch writes Chap_ID and Date.
+                        // An update keeps the original date and row identity; only the insert
+                        // branch writes Date.
                         if (QID > 0)
                         {
-                            cmd = new SqlCommand("Update Questions Set [Type] = @type,[Level] = '" + cil + "',[Point] = '" + point + "',[Que_Details] = @questios,[OPTION1] = @OPTION1,[ANSWER1] = @an1,[OPTION2]= @OPTION2,[ANSWER2]= @an2,[OPTION3]= @OPTION3,[ANSWER3]= @an3,[OPTION4]= @OPTION4,[ANSWER4]= @an4,[OPTION5]= @OPTION5,[ANSWER5]= @an5,[OPTION6]= @OPTION6,[ANSWER6]= @an6,[OPTION7]= @OPTION7,[ANSWER7]= @an7,[OPTION8]= @OPTION8,[ANSWER8]= @an8,[Status]='" + status + "',[Hint]=@hint,[Explenetion]=@explenetion,[VerifyMode]='" + vans + "',[Username]=@username Where Que_ID = '" + QID + "'", DBM.con_Main);
+                            cmd = new SqlCommand("Update Questions Set [Type] = @type,[Level] = '" + cil + "',[Point] = '" + point + "',[Que_Details] = @questios,[OPTION1] = @OPTION1,[ANSWER1] = @an1,[OPTION2]= @OPTION2,[ANSWER2]= @an2,[OPTION3]= @OPTION3,[ANSWER3]= @an3,[OPTION4]= @OPTION4,[ANSWER4]= @an4,[OPTION5]= @OPTION5,[ANSWER5]= @an5,[OPTION6]= @OPTION6,[ANSWER6]= @an6,[OPTION7]= @OPTION7,[ANSWER7]= @an7,[OPTION8]= @OPTION8,[ANSWER8]= @an8,[Status]='" + status + "',[Hint]=@hint,[Explenetion]=@explenetion,[VerifyMode]='" + vans + "',[Username]=@username,[Chap_ID]='" + chap_id + "' Where Que_ID = '" + QID + "'", DBM.con_Main);
                         }
 
                         else
@@ -329,6 +329,7 @@ namespace TelsaNix
                         // Refreshing the list also recounts the type labels, so the counts include
                         // the question just saved.
                         TopTenRecordFill();
+                        lbCount.Text = dgvQuestions.Rows.Count.ToString();
                         ClearData();
                     }
                     catch (Exception ex)
@@ -368,7 +369,9 @@ namespace TelsaNix
             // btn clear
             ClearData();
             // ClearData leaves the chapter chosen so several questions can be added to one
-            // chapter; only the Clear button drops it.
+            // chapter; only the Clear button drops it. Mono's data-bound ComboBox moves from a
+            // later item to the first on -1, so it is set twice.
+            cmbChapter.SelectedIndex = -1;
             cmbChapter.SelectedIndex = -1;
         }
         #endregion
@@ -617,6 +620,8 @@ namespace TelsaNix
             cmbSStatus.SelectedIndex = -1;
             cmbSStd.SelectedIndex = -1;
             cmbSSub.SelectedIndex = -1;
+            // A second -1 for the data-bound ones: Mono moves a later item to the first on -1.
+            cmbSStd.SelectedIndex = -1; cmbSSub.SelectedIndex = -1; cmbSChepter.SelectedIndex = -1;
             txtSPoint.Text = "";
             cmbSStd.Focus();
             // Unlike the search, FillData has no row cap, so Clear can list every active question.

@@ -59,6 +59,13 @@ namespace TelsaNix.Tests
             C<ComboBox>(form, "cmbChapter").SelectedValue = chap;
         }
 
+        // The check box nearest to option n's row, whatever its name.
+        static CheckBox Beside(Questions form, int n)
+        {
+            int top = C<RichTextBox>(form, "rtOp" + n).Top - C<Panel>(form, "panleChk").Top;
+            return C<Panel>(form, "panleChk").Controls.OfType<CheckBox>().OrderBy(b => Math.Abs(b.Top - top)).First();
+        }
+
         static int[] GridIds(Questions form) =>
             C<DataGridView>(form, "dgvQuestions").Rows.Cast<DataGridViewRow>().Select(r => (int)r.Cells["QUE_ID"].Value).ToArray();
 
@@ -134,6 +141,8 @@ namespace TelsaNix.Tests
             var list = C<ListView>(form, "lvQtype");
             string[] kinds = { "True/False", "Multiple Choice", "Multiple Response", "Fill in the Blank", "Matching", "Sequence", "Word Bank", "Short Essay", "Question - One Line", "Question - Sort", "Question - Long" };
             PickChapter(form, Std, Sub, Chap);
+            C<TextBox>(form, "txtSPoint").Text = "99";
+            Ui.Call(form, "btnSearch_Click");
             foreach (string kind in kinds)
             {
                 Pick(list, kind);
@@ -148,8 +157,10 @@ namespace TelsaNix.Tests
                 C<RichTextBox>(form, "rtAns1").Text = "first match";
                 C<RadioButton>(form, "rbans2").Checked = true;
                 C<CheckBox>(form, "chkans3").Checked = true;
+                Beside(form, 6).Checked = Beside(form, 8).Checked = true;
                 C<RichTextBox>(form, "rtbAns").Text = "model answer";
                 Assert.Empty(Ui.Boxes(() => Ui.Call(form, "btnSave_Click")));
+                Assert.Equal(C<DataGridView>(form, "dgvQuestions").Rows.Count.ToString(), C<Label>(form, "lbCount").Text);
 
                 DataRow row = Row(Max("Que_ID", "QUESTIONS"));
                 Assert.Equal(kind, row["Type"]);
@@ -168,6 +179,7 @@ namespace TelsaNix.Tests
                         break;
                     case "Multiple Response":
                         Assert.Equal(new[] { "False", "False", "True" }, answers);
+                        Assert.Equal(new[] { "True", "False", "True" }, new[] { row["ANSWER6"], row["ANSWER7"], row["ANSWER8"] });
                         Assert.Contains("first option", (string)row["OPTION1"]);
                         break;
                     case "Fill in the Blank":
@@ -259,9 +271,11 @@ namespace TelsaNix.Tests
             Assert.True(C<RadioButton>(form, "rbans2").Checked);
 
             C<RichTextBox>(form, "rtOp1").Text = "Green";
+            PickChapter(form, Std, Sub, Chap);
             Assert.Empty(Ui.Boxes(() => Ui.Call(form, "btnSave_Click")));
             Assert.Equal(id, Max("Que_ID", "QUESTIONS"));
             Assert.Contains("Green", (string)Row(id)["OPTION1"]);
+            Assert.Equal((object)Chap, Row(id)["Chap_ID"]);
             Assert.Equal(0, Questions.QID);
             form.Close();
         }
@@ -313,7 +327,9 @@ namespace TelsaNix.Tests
             Ui.Call(form, "btnSearch_Click");
             Assert.Empty(found());
 
+            C<ComboBox>(form, "cmbSStd").SelectedValue = Std2;
             Ui.Call(form, "btnSClear_Click");
+            Assert.Equal(new[] { -1, -1, -1 }, new[] { "cmbSStd", "cmbSSub", "cmbSChepter" }.Select(n => C<ComboBox>(form, n).SelectedIndex));
             int active = DBM.SelectMethod("select Que_ID from QUESTIONS where Status = 'True'").Rows.Count;
             Assert.Equal(active, C<DataGridView>(form, "dgvQuestions").Rows.Count);
             Assert.Equal(active.ToString(), C<Label>(form, "lbCount").Text);
@@ -324,8 +340,9 @@ namespace TelsaNix.Tests
         [Fact]
         public void ClearEmptiesTheEntryFormAndExitAndEscClose()
         {
+            DBM.ExecuteMethod("insert into CHAPTER values(N'Sound', 2, 10, " + Sub + ")");
             var form = Ui.Open<Questions>("Questions");
-            PickChapter(form, Std, Sub, Chap);
+            PickChapter(form, Std, Sub, Max("Chap_ID", "CHAPTER"));
             C<editor>(form, "editor1").Value = "Half-written";
             C<TextBox>(form, "txtPoint").Text = "2";
             Questions.QID = 7;
