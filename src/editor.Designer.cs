@@ -198,7 +198,7 @@ namespace TelsaNix
             this.tbrRight.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbrRight.Name = "tbrRight";
             this.tbrRight.Size = new System.Drawing.Size(23, 22);
-            this.tbrRight.Text = "Left";
+            this.tbrRight.Text = "Right";
             this.tbrRight.Click += new System.EventHandler(this.tbrRight_Click);
             // 
             // tbrCenter
@@ -218,7 +218,7 @@ namespace TelsaNix
             this.tbrLeft.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbrLeft.Name = "tbrLeft";
             this.tbrLeft.Size = new System.Drawing.Size(23, 22);
-            this.tbrLeft.Text = "Right";
+            this.tbrLeft.Text = "Left";
             this.tbrLeft.Click += new System.EventHandler(this.tbrLeft_Click);
             // 
             // toolStripSeparator3

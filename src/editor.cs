@@ -94,9 +94,6 @@ namespace TelsaNix
                 rtBox.Text = data.GetData(DataFormats.Rtf).ToString();
 
                 string str = rtBox.Text.Trim();
-                // This splits on every '.', drops empty pieces and joins them with newlines. For
-                // example, "a.b..c" becomes "a", "b" and "c" on three lines.
-                str = String.Join(Environment.NewLine, str.Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries));
                 // Each pass halves runs of "\n". With two passes, a run of up to four "\n" ends up
                 // as one.
                 string word = str.Replace("\n\n", "\n");
@@ -237,7 +234,9 @@ namespace TelsaNix
         {
             string s = rtBox.SelectedText;
             int ss = rtBox.SelectionStart;
-            int sl = rtBox.SelectionLength;
+            // The scan below runs over the selection after "1. " has moved it 3 right; its length
+            // is taken from the text, as Mono's SelectionLength counts each line break twice.
+            int sl = s.Length + 3;
             rtBox.SelectionStart = rtBox.GetFirstCharIndexFromLine(rtBox.GetLineFromCharIndex(ss));
             rtBox.SelectionLength = 0;
             rtBox.SelectedText = "1. ";

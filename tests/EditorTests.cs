@@ -58,6 +58,7 @@ namespace TelsaNix.Tests
             {
                 Ui.Call(ed, button);
                 Assert.Equal(alignment, box.SelectionAlignment);
+                Assert.Equal(alignment.ToString(), Ui.Get<ToolStripButton>(ed, button.Replace("_Click", "")).Text);
             }
         }
 
@@ -86,10 +87,10 @@ namespace TelsaNix.Tests
         public void NumberedListNumbersEachSelectedLine()
         {
             var ed = Open(out RichTextBox box);
-            box.Text = "intro\nred\ngreen\nblue";
-            Select(box, "red\ngreen\nblue");
+            box.Text = "intro\nred\nb\nend";
+            Select(box, "red\nb");
             Ui.Call(ed, "toolStripbtnnumbulet_Click");
-            Assert.Equal("intro\n1. red\n2. green\n3. blue", box.Text);
+            Assert.Equal("intro\n1. red\n2. b\nend", box.Text);
         }
 
         [Fact]
@@ -114,11 +115,11 @@ namespace TelsaNix.Tests
         {
             var ed = Open(out RichTextBox box);
             string file = Path.Combine(Path.GetTempPath(), "editor-document.rtf");
-            File.WriteAllText(file, "{\\rtf1\\ansi {\\b Photosynthesis} makes sugar\\par}");
+            File.WriteAllText(file, "{\\rtf1\\ansi {\\b Photosynthesis} makes 2.5 g of sugar. Leaves grow\\par}");
             Ui.Boxes(() => Ui.Call(ed, "toolStripbtnOpenWord_Click"));
             Ui.Get<OpenFileDialog>(ed, "openFileDialog1").FileName = file;
             Ui.Call(ed, "openFileDialog1_FileOk", new System.ComponentModel.CancelEventArgs());
-            Assert.Equal("Photosynthesis makes sugar", box.Text.Trim());
+            Assert.Equal("Photosynthesis makes 2.5 g of sugar. Leaves grow", box.Text.Trim());
             Assert.Contains("\\b", ed.Text);
         }
 
