@@ -86,8 +86,8 @@ public static class Translator
                 .Select(c => Regex.Replace(c, @"^\s*(?:\[?\w+\]?\.)?\[?(\w+)\]?\s*$", "$0 AS [$1]"))) + select.Groups[3].Value;
         }
         // 'True' and 'False' compared with or assigned to a bit column are 1 and 0.
-        sql = Regex.Replace(sql, @"(\w+)\]?(\s*(?:=|<>|!=)\s*)" + Lit, m =>
-            bitColumns.Contains(m.Groups[1].Value) ? m.Value.Substring(0, m.Length - m.Groups[3].Length - 2) + Bit(literals[int.Parse(m.Groups[3].Value)], m.Groups[3].Value) : m.Value);
+        sql = Regex.Replace(sql, @"((\w+)\]?\s*(?:=|<>|!=)\s*)" + Lit, m =>
+            bitColumns.Contains(m.Groups[2].Value) ? m.Groups[1].Value + Bit(literals[int.Parse(m.Groups[3].Value)], m.Groups[3].Value) : m.Value);
         return RewriteInsert(sql, literals, bitColumns, tableColumns);
     }
 
