@@ -21,10 +21,10 @@ namespace TelsaNix
         private IContainer components = null;
 
         /// <summary>
-        /// Static, so the selected id is shared across every instance of this form and survives
-        /// hiding it.
+        /// The id of the row picked by double-click; it belongs to this form and survives hiding
+        /// it.
         /// </summary>
-        public static int tid = 0;
+        public int tid = 0;
         public static string type = "";
 
         public TestType()
@@ -136,6 +136,11 @@ namespace TelsaNix
 
         private void dgvTestType_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            // A double-click on the column header picks no row.
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             // Reloads the row by id instead of trusting the grid cell text, so the edit box holds
             // the value currently stored.
             DataTable dt = DBM.SelectMethod("Select * from TESTTYPE Where Test_ID = '" + dgvTestType.CurrentRow.Cells["Test_ID"].Value.ToString().Replace("'", "''") + "'");

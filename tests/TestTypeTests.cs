@@ -69,7 +69,19 @@ namespace TelsaNix.Tests
 
             Ui.Call(form, "btnClear_Click");
             Assert.Equal("", name.Text);
-            Assert.Equal(0, TestType.tid);
+            Assert.Equal(0, Ui.Get<int>(form, "tid"));
+
+            // A row picked, then Escape: the next form inserts, and a header double-click picks nothing.
+            Pick(form, grid, "Term Test");
+            Ui.Call(form, "TestType_KeyPress", new KeyPressEventArgs('\x1b'));
+            form = Ui.Open<TestType>("TestType");
+            name = Ui.Get<TextBox>(form, "txtType");
+            Ui.Call(form, "dgvTestType_CellDoubleClick", new DataGridViewCellEventArgs(0, -1));
+            Assert.Equal("", name.Text);
+            name.Text = "Final Test";
+            Ui.Call(form, "btnSave_Click");
+            Assert.Contains("Term Test", Types());
+            Assert.Contains("Final Test", Types());
             form.Close();
         }
     }
