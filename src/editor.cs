@@ -131,7 +131,8 @@ namespace TelsaNix
         private void toolStripbtnBold_Click(object sender, EventArgs e)
         {
             // Styling applies only when the selection holds a non-blank character. The new font
-            // carries Bold alone, so other styles on the selection are replaced.
+            // carries Bold alone, so other styles on the selection are replaced. A selection in
+            // more than one font has no SelectionFont and takes the box's own font.
             if (rtBox.SelectedText.Trim().Length == 0)
             {
                 return;
@@ -139,7 +140,7 @@ namespace TelsaNix
             else
             {
                 System.Drawing.Font oldFont;
-                oldFont = rtBox.SelectionFont;
+                oldFont = rtBox.SelectionFont ?? rtBox.Font;
                 rtBox.SelectionFont = new System.Drawing.Font(oldFont.FontFamily, oldFont.Size, System.Drawing.FontStyle.Bold);
             }
         }
@@ -153,7 +154,7 @@ namespace TelsaNix
             else
             {
                 System.Drawing.Font oldFont;
-                oldFont = rtBox.SelectionFont;
+                oldFont = rtBox.SelectionFont ?? rtBox.Font;
                 rtBox.SelectionFont = new System.Drawing.Font(oldFont.FontFamily, oldFont.Size, System.Drawing.FontStyle.Italic);
             }
         }
@@ -167,27 +168,33 @@ namespace TelsaNix
             else
             {
                 System.Drawing.Font oldFont;
-                oldFont = rtBox.SelectionFont;
+                oldFont = rtBox.SelectionFont ?? rtBox.Font;
                 rtBox.SelectionFont = new System.Drawing.Font(oldFont.FontFamily, oldFont.Size, System.Drawing.FontStyle.Underline);
             }
         }
 
         private void toolStripbtnFont_Click(object sender, EventArgs e)
         {
-            fontDialog1.ShowDialog();
-            rtBox.SelectionFont = fontDialog1.Font;
+            if (fontDialog1.ShowDialog() == DialogResult.OK)
+            {
+                rtBox.SelectionFont = fontDialog1.Font;
+            }
         }
 
         private void toolStripbtnFontColor_Click(object sender, EventArgs e)
         {
-            colorDialog1.ShowDialog();
-            rtBox.SelectionColor = colorDialog1.Color;
+            if (colorDialog1.ShowDialog() == DialogResult.OK)
+            {
+                rtBox.SelectionColor = colorDialog1.Color;
+            }
         }
 
         private void toolStripbtnbackcolor_Click(object sender, EventArgs e)
         {
-            colorDialog1.ShowDialog();
-            rtBox.SelectionBackColor = colorDialog1.Color;
+            if (colorDialog1.ShowDialog() == DialogResult.OK)
+            {
+                rtBox.SelectionBackColor = colorDialog1.Color;
+            }
         }
 
         private void tbrRight_Click(object sender, EventArgs e)

@@ -34,23 +34,29 @@ namespace TelsaNix.Tests
             Assert.False(box.SelectionFont.Bold);
             foreach (var (button, style) in new[] { ("toolStripbtnBold_Click", FontStyle.Bold), ("toolStripbtnItem_Click", FontStyle.Italic), ("toolStripbtnUnderline_Click", FontStyle.Underline) })
             {
+                Select(box, "plain");
+                box.SelectionFont = new Font(FontFamily.GenericSerif, 20);
                 Select(box, "words");
+                Ui.Call(ed, button);
+                Assert.Equal(style, box.SelectionFont.Style);
+                // Two fonts in the selection: the button takes the box's font.
+                Select(box, "plain words");
                 Ui.Call(ed, button);
                 Assert.Equal(style, box.SelectionFont.Style);
             }
 
             var fontDialog = Ui.Get<FontDialog>(ed, "fontDialog1");
             fontDialog.Font = new Font(FontFamily.GenericSerif, 20);
-            Assert.Equal(new[] { "dialog" }, Ui.Boxes(() => Ui.Call(ed, "toolStripbtnFont_Click")));
+            Assert.Equal(new[] { "dialog" }, Ui.Boxes(() => Ui.Call(ed, "toolStripbtnFont_Click"), dialogs: DialogResult.OK));
             Assert.Equal(20, box.SelectionFont.Size);
             fontDialog.Font = new Font(FontFamily.GenericSansSerif, 14);
             Ui.Call(ed, "fontDialog1_Apply");
             Assert.Equal(14, box.SelectionFont.Size);
 
             Ui.Get<ColorDialog>(ed, "colorDialog1").Color = Color.Red;
-            Ui.Boxes(() => Ui.Call(ed, "toolStripbtnFontColor_Click"));
+            Ui.Boxes(() => Ui.Call(ed, "toolStripbtnFontColor_Click"), dialogs: DialogResult.OK);
             Ui.Get<ColorDialog>(ed, "colorDialog1").Color = Color.Yellow;
-            Ui.Boxes(() => Ui.Call(ed, "toolStripbtnbackcolor_Click"));
+            Ui.Boxes(() => Ui.Call(ed, "toolStripbtnbackcolor_Click"), dialogs: DialogResult.OK);
             Assert.Equal(Color.Red.ToArgb(), box.SelectionColor.ToArgb());
             Assert.Equal(Color.Yellow.ToArgb(), box.SelectionBackColor.ToArgb());
 

@@ -20,17 +20,17 @@ namespace TelsaNix.Tests
             owner.GetType().GetMethod(handler, Any).Invoke(owner, new object[] { owner, e ?? EventArgs.Empty });
 
         /// <summary>Runs the action, answering each box or dialog it shows; returns their texts.</summary>
-        public static List<string> Boxes(Action action, DialogResult answer = DialogResult.OK)
+        public static List<string> Boxes(Action action, DialogResult answer = DialogResult.OK, DialogResult dialogs = DialogResult.Cancel)
         {
             var texts = new List<string>();
             EventHandler idle = (s, e) =>
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
-                    // A message box gives its text; a file, font or colour dialog is cancelled.
+                    // A message box gives its text; a file, font or colour dialog gets the dialogs answer.
                     bool message = box.GetType().Name == "MessageBoxForm";
                     texts.Add(message ? (string)box.GetType().GetField("msgbox_text", Any).GetValue(box) : "dialog");
-                    box.DialogResult = message ? answer : DialogResult.Cancel;
+                    box.DialogResult = message ? answer : dialogs;
                 }
             };
             Application.Idle += idle;
