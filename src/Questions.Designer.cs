@@ -410,6 +410,18 @@ namespace TelsaNix
             this.lvQtype.Groups.AddRange(new System.Windows.Forms.ListViewGroup[] {
             listViewGroup1,
             listViewGroup2});
+            listViewItem1.Group = listViewGroup1;
+            listViewItem2.Group = listViewGroup1;
+            listViewItem3.Group = listViewGroup1;
+            listViewItem4.Group = listViewGroup1;
+            listViewItem5.Group = listViewGroup1;
+            listViewItem6.Group = listViewGroup1;
+            listViewItem7.Group = listViewGroup1;
+            listViewItem8.Group = listViewGroup1;
+            listViewItem9.Group = listViewGroup2;
+            listViewItem10.Group = listViewGroup2;
+            listViewItem11.Group = listViewGroup2;
+            listViewItem12.Group = listViewGroup2;
             this.lvQtype.HideSelection = false;
             this.lvQtype.Items.AddRange(new System.Windows.Forms.ListViewItem[] {
             listViewItem1,

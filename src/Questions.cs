@@ -320,8 +320,7 @@ namespace TelsaNix
                         cmd.Parameters.AddWithValue("@OPTION6", option6); cmd.Parameters.AddWithValue("@an6", answers6);
                         cmd.Parameters.AddWithValue("@OPTION7", option7); cmd.Parameters.AddWithValue("@an7", answers7);
                         cmd.Parameters.AddWithValue("@OPTION8", option8); cmd.Parameters.AddWithValue("@an8", answers8);
-                        // If ExecuteNonQuery throws, the close call is skipped and the connection
-                        // stays open until the next open call.
+                        // If ExecuteNonQuery throws, the catch below closes the connection.
                         DBM.con_open_Main();
                         cmd.ExecuteNonQuery();
                         DBM.con_close_Main();
@@ -334,6 +333,7 @@ namespace TelsaNix
                     }
                     catch (Exception ex)
                     {
+                        DBM.con_close_Main();
                         DBM.Box_error(ex.Message.ToString());
                     }
                     Cursor.Current = Cursors.Default;
