@@ -34,7 +34,7 @@ namespace TelsaNix
             this.toolStripbtnOpenWord = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripbtnBold = new System.Windows.Forms.ToolStripButton();
-            this.toolStripbtnItem = new System.Windows.Forms.ToolStripButton();
+            this.toolStripbtnItalic = new System.Windows.Forms.ToolStripButton();
             this.toolStripbtnUnderline = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripbtnFont = new System.Windows.Forms.ToolStripButton();
@@ -67,7 +67,7 @@ namespace TelsaNix
             this.toolStripbtnOpenWord,
             this.toolStripSeparator1,
             this.toolStripbtnBold,
-            this.toolStripbtnItem,
+            this.toolStripbtnItalic,
             this.toolStripbtnUnderline,
             this.toolStripSeparator2,
             this.toolStripbtnFont,
@@ -130,16 +130,16 @@ namespace TelsaNix
             this.toolStripbtnBold.ToolTipText = "Bold";
             this.toolStripbtnBold.Click += new System.EventHandler(this.toolStripbtnBold_Click);
             // 
-            // toolStripbtnItem
+            // toolStripbtnItalic
             // 
-            this.toolStripbtnItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolStripbtnItem.Image = ((System.Drawing.Image)(resources.GetObject("toolStripbtnItem.Image")));
-            this.toolStripbtnItem.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolStripbtnItem.Name = "toolStripbtnItem";
-            this.toolStripbtnItem.Size = new System.Drawing.Size(23, 22);
-            this.toolStripbtnItem.Text = "Italic";
-            this.toolStripbtnItem.ToolTipText = "Italic";
-            this.toolStripbtnItem.Click += new System.EventHandler(this.toolStripbtnItem_Click);
+            this.toolStripbtnItalic.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.toolStripbtnItalic.Image = ((System.Drawing.Image)(resources.GetObject("toolStripbtnItalic.Image")));
+            this.toolStripbtnItalic.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripbtnItalic.Name = "toolStripbtnItalic";
+            this.toolStripbtnItalic.Size = new System.Drawing.Size(23, 22);
+            this.toolStripbtnItalic.Text = "Italic";
+            this.toolStripbtnItalic.ToolTipText = "Italic";
+            this.toolStripbtnItalic.Click += new System.EventHandler(this.toolStripbtnItalic_Click);
             // 
             // toolStripbtnUnderline
             // 
@@ -339,7 +339,7 @@ namespace TelsaNix
         private System.Windows.Forms.ToolStripButton toolStripbtnOpenWord;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripButton toolStripbtnBold;
-        private System.Windows.Forms.ToolStripButton toolStripbtnItem;
+        private System.Windows.Forms.ToolStripButton toolStripbtnItalic;
         internal System.Windows.Forms.ToolStripButton toolStripbtnUnderline;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripButton toolStripbtnFont;

@@ -96,9 +96,7 @@ namespace TelsaNix
                 string str = rtBox.Text.Trim();
                 // Each pass halves runs of "\n". With two passes, a run of up to four "\n" ends up
                 // as one.
-                string word = str.Replace("\n\n", "\n");
-                string finiSh = word.Replace("\n\n", "\n");
-                rtBox.Rtf = finiSh.ToString();
+                rtBox.Rtf = str.Replace("\n\n", "\n").Replace("\n\n", "\n");
 
                 doc.Close(ref nullobj, ref nullobj, ref nullobj);
 
@@ -139,13 +137,12 @@ namespace TelsaNix
             }
             else
             {
-                System.Drawing.Font oldFont;
-                oldFont = rtBox.SelectionFont ?? rtBox.Font;
+                System.Drawing.Font oldFont = rtBox.SelectionFont ?? rtBox.Font;
                 rtBox.SelectionFont = new System.Drawing.Font(oldFont.FontFamily, oldFont.Size, System.Drawing.FontStyle.Bold);
             }
         }
 
-        private void toolStripbtnItem_Click(object sender, EventArgs e)
+        private void toolStripbtnItalic_Click(object sender, EventArgs e)
         {
             if (rtBox.SelectedText.Trim().Length == 0)
             {
@@ -153,8 +150,7 @@ namespace TelsaNix
             }
             else
             {
-                System.Drawing.Font oldFont;
-                oldFont = rtBox.SelectionFont ?? rtBox.Font;
+                System.Drawing.Font oldFont = rtBox.SelectionFont ?? rtBox.Font;
                 rtBox.SelectionFont = new System.Drawing.Font(oldFont.FontFamily, oldFont.Size, System.Drawing.FontStyle.Italic);
             }
         }
@@ -167,8 +163,7 @@ namespace TelsaNix
             }
             else
             {
-                System.Drawing.Font oldFont;
-                oldFont = rtBox.SelectionFont ?? rtBox.Font;
+                System.Drawing.Font oldFont = rtBox.SelectionFont ?? rtBox.Font;
                 rtBox.SelectionFont = new System.Drawing.Font(oldFont.FontFamily, oldFont.Size, System.Drawing.FontStyle.Underline);
             }
         }

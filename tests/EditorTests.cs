@@ -32,7 +32,7 @@ namespace TelsaNix.Tests
             box.SelectionLength = 1;
             Ui.Call(ed, "toolStripbtnBold_Click");
             Assert.False(box.SelectionFont.Bold);
-            foreach (var (button, style) in new[] { ("toolStripbtnBold_Click", FontStyle.Bold), ("toolStripbtnItem_Click", FontStyle.Italic), ("toolStripbtnUnderline_Click", FontStyle.Underline) })
+            foreach (var (button, style) in new[] { ("toolStripbtnBold_Click", FontStyle.Bold), ("toolStripbtnItalic_Click", FontStyle.Italic), ("toolStripbtnUnderline_Click", FontStyle.Underline) })
             {
                 Select(box, "plain");
                 box.SelectionFont = new Font(FontFamily.GenericSerif, 20);
