@@ -62,7 +62,7 @@ namespace TelsaNix
             this.label27 = new System.Windows.Forms.Label();
             this.rtExplenetion = new System.Windows.Forms.RichTextBox();
             this.rtHint = new System.Windows.Forms.RichTextBox();
-            this.btnSaveanshistandexp = new System.Windows.Forms.Button();
+            this.btnCloseAnsHint = new System.Windows.Forms.Button();
             this.cmbSubject = new System.Windows.Forms.ComboBox();
             this.cmbStandard = new System.Windows.Forms.ComboBox();
             this.label23 = new System.Windows.Forms.Label();
@@ -260,7 +260,7 @@ namespace TelsaNix
             this.pnAnsHint.Controls.Add(this.label27);
             this.pnAnsHint.Controls.Add(this.rtExplenetion);
             this.pnAnsHint.Controls.Add(this.rtHint);
-            this.pnAnsHint.Controls.Add(this.btnSaveanshistandexp);
+            this.pnAnsHint.Controls.Add(this.btnCloseAnsHint);
             this.pnAnsHint.Location = new System.Drawing.Point(1027, 478);
             this.pnAnsHint.Name = "pnAnsHint";
             this.pnAnsHint.Size = new System.Drawing.Size(595, 276);
@@ -317,25 +317,25 @@ namespace TelsaNix
             this.rtHint.TabIndex = 11;
             this.rtHint.Text = "";
             // 
-            // btnSaveanshistandexp
+            // btnCloseAnsHint
             // 
-            this.btnSaveanshistandexp.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.btnSaveanshistandexp.BackColor = System.Drawing.Color.FromArgb(20, 140, 125);
-            this.btnSaveanshistandexp.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
-            this.btnSaveanshistandexp.FlatAppearance.BorderSize = 0;
-            this.btnSaveanshistandexp.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(0, 110, 85);
-            this.btnSaveanshistandexp.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(1, 130, 100);
-            this.btnSaveanshistandexp.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnSaveanshistandexp.ForeColor = System.Drawing.Color.White;
-            this.btnSaveanshistandexp.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.btnSaveanshistandexp.Location = new System.Drawing.Point(242, 232);
-            this.btnSaveanshistandexp.Name = "btnSaveanshistandexp";
-            this.btnSaveanshistandexp.Size = new System.Drawing.Size(133, 30);
-            this.btnSaveanshistandexp.TabIndex = 10;
-            this.btnSaveanshistandexp.Text = "Close";
-            this.btnSaveanshistandexp.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.btnSaveanshistandexp.UseVisualStyleBackColor = false;
-            this.btnSaveanshistandexp.Click += new System.EventHandler(this.btnSaveanshistandexp_Click);
+            this.btnCloseAnsHint.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.btnCloseAnsHint.BackColor = System.Drawing.Color.FromArgb(20, 140, 125);
+            this.btnCloseAnsHint.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
+            this.btnCloseAnsHint.FlatAppearance.BorderSize = 0;
+            this.btnCloseAnsHint.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(0, 110, 85);
+            this.btnCloseAnsHint.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(1, 130, 100);
+            this.btnCloseAnsHint.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnCloseAnsHint.ForeColor = System.Drawing.Color.White;
+            this.btnCloseAnsHint.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.btnCloseAnsHint.Location = new System.Drawing.Point(242, 232);
+            this.btnCloseAnsHint.Name = "btnCloseAnsHint";
+            this.btnCloseAnsHint.Size = new System.Drawing.Size(133, 30);
+            this.btnCloseAnsHint.TabIndex = 10;
+            this.btnCloseAnsHint.Text = "Close";
+            this.btnCloseAnsHint.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnCloseAnsHint.UseVisualStyleBackColor = false;
+            this.btnCloseAnsHint.Click += new System.EventHandler(this.btnCloseAnsHint_Click);
             // 
             // cmbSubject
             // 
@@ -1681,7 +1681,7 @@ namespace TelsaNix
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Label label18;
         private System.Windows.Forms.Panel pnAnsHint;
-        private System.Windows.Forms.Button btnSaveanshistandexp;
+        private System.Windows.Forms.Button btnCloseAnsHint;
         private System.Windows.Forms.Label label22;
         private System.Windows.Forms.Label label26;
         private System.Windows.Forms.Label label27;

@@ -49,8 +49,7 @@ namespace TelsaNix
         public void FillStandard()
         {
 
-            DataTable dt = new System.Data.DataTable();
-            dt = DBM.SelectMethod("Select * from Standard");
+            DataTable dt = DBM.SelectMethod("Select * from Standard");
 
 
             // Each combo box gets its own copy so that the two lists keep separate current
@@ -145,7 +144,7 @@ namespace TelsaNix
                 DBM.Box_display("Please Select Questions Type");
                 lvQtype.Focus();
             }
-            else if (string.IsNullOrEmpty(cmbChapter.Text.ToString()))
+            else if (string.IsNullOrEmpty(cmbChapter.Text))
             {
                 ep.SetError(cmbChapter, "Please Select Chapter Name");
                 cmbChapter.Focus();
@@ -162,7 +161,7 @@ namespace TelsaNix
                 Cursor.Current = Cursors.WaitCursor;
                 string option1 = "", option2 = "", option3 = "", option4 = "", option5 = "", option6 = "", option7 = "", option8 = "";
                 string answers1 = "", answers2 = "", answers3 = "", answers4 = "", answers5 = "", answers6 = "", answers7 = "", answers8 = "";
-                string cil = "";
+                string level = "";
                 string Type = Regex.Replace(lvQtype.SelectedItems[0].Text, @"(?:[0-9]+\.?[0-9]*|\.[0-9]+)", string.Empty).Replace("(", "").Replace(")", "");
                 // Click Map is listed as a type but is refused here, so no question of that type
                 // is ever saved.
@@ -275,21 +274,21 @@ namespace TelsaNix
                     // only ever gets E, M or H from this form.
                     if (rbEasy.Checked)
                     {
-                        cil = "E";
+                        level = "E";
                     }
                     else if (rbMedium.Checked)
                     {
-                        cil = "M";
+                        level = "M";
                     }
                     else
                     {
-                        cil = "H";
+                        level = "H";
                     }
                     try
                     {
                         // An empty or non-numeric mark silently becomes 0 instead of stopping the
                         // save.
-                        int.TryParse(txtPoint.Text.ToString(), out int point);
+                        int.TryParse(txtPoint.Text, out int point);
                         // cmbChapter.Text was checked above, but SelectedValue can still be null
                         // if the text does not match a bound item, which lands in the catch below.
                         int chap_id = Convert.ToInt32(cmbChapter.SelectedValue.ToString());
@@ -298,20 +297,20 @@ namespace TelsaNix
                         // branch writes Date.
                         if (QID > 0)
                         {
-                            cmd = new SqlCommand("Update Questions Set [Type] = @type,[Level] = '" + cil + "',[Point] = '" + point + "',[Que_Details] = @questios,[OPTION1] = @OPTION1,[ANSWER1] = @an1,[OPTION2]= @OPTION2,[ANSWER2]= @an2,[OPTION3]= @OPTION3,[ANSWER3]= @an3,[OPTION4]= @OPTION4,[ANSWER4]= @an4,[OPTION5]= @OPTION5,[ANSWER5]= @an5,[OPTION6]= @OPTION6,[ANSWER6]= @an6,[OPTION7]= @OPTION7,[ANSWER7]= @an7,[OPTION8]= @OPTION8,[ANSWER8]= @an8,[Status]='" + status + "',[Hint]=@hint,[Explenetion]=@explenetion,[VerifyMode]='" + vans + "',[Username]=@username,[Chap_ID]='" + chap_id + "' Where Que_ID = '" + QID + "'", DBM.con_Main);
+                            cmd = new SqlCommand("Update Questions Set [Type] = @type,[Level] = '" + level + "',[Point] = '" + point + "',[Que_Details] = @questios,[OPTION1] = @OPTION1,[ANSWER1] = @an1,[OPTION2]= @OPTION2,[ANSWER2]= @an2,[OPTION3]= @OPTION3,[ANSWER3]= @an3,[OPTION4]= @OPTION4,[ANSWER4]= @an4,[OPTION5]= @OPTION5,[ANSWER5]= @an5,[OPTION6]= @OPTION6,[ANSWER6]= @an6,[OPTION7]= @OPTION7,[ANSWER7]= @an7,[OPTION8]= @OPTION8,[ANSWER8]= @an8,[Status]='" + status + "',[Hint]=@hint,[Explenetion]=@explenetion,[VerifyMode]='" + vans + "',[Username]=@username,[Chap_ID]='" + chap_id + "' Where Que_ID = '" + QID + "'", DBM.con_Main);
                         }
 
                         else
                         {
                             // The date is written as yyyy-MM-dd text so it does not depend on the
                             // machine's regional format.
-                            cmd = new SqlCommand("Insert Into Questions([Type],[Level],[Point],[Que_Details],[OPTION1],[ANSWER1],[OPTION2],[ANSWER2],[OPTION3],[ANSWER3],[OPTION4],[ANSWER4],[OPTION5],[ANSWER5],[OPTION6],[ANSWER6],[OPTION7],[ANSWER7],[OPTION8],[ANSWER8],[Status],[Hint],[Explenetion],[VerifyMode],[Username],[Date],[Chap_ID]) values(@type,'" + cil + "','" + point + "',@questios,@OPTION1,@an1,@OPTION2,@an2,@OPTION3,@an3,@OPTION4,@an4,@OPTION5,@an5,@OPTION6,@an6,@OPTION7,@an7,@OPTION8,@an8,'" + status + "',@hint,@explenetion,'" + vans + "',@username,'" + DateTime.Now.ToString("yyyy-MM-dd") + "','" + chap_id + "')", DBM.con_Main);
+                            cmd = new SqlCommand("Insert Into Questions([Type],[Level],[Point],[Que_Details],[OPTION1],[ANSWER1],[OPTION2],[ANSWER2],[OPTION3],[ANSWER3],[OPTION4],[ANSWER4],[OPTION5],[ANSWER5],[OPTION6],[ANSWER6],[OPTION7],[ANSWER7],[OPTION8],[ANSWER8],[Status],[Hint],[Explenetion],[VerifyMode],[Username],[Date],[Chap_ID]) values(@type,'" + level + "','" + point + "',@questios,@OPTION1,@an1,@OPTION2,@an2,@OPTION3,@an3,@OPTION4,@an4,@OPTION5,@an5,@OPTION6,@an6,@OPTION7,@an7,@OPTION8,@an8,'" + status + "',@hint,@explenetion,'" + vans + "',@username,'" + DateTime.Now.ToString("yyyy-MM-dd") + "','" + chap_id + "')", DBM.con_Main);
                         }
                         cmd.Parameters.AddWithValue("@type", Type);
                         cmd.Parameters.AddWithValue("@hint", rtHint.Text);
                         cmd.Parameters.AddWithValue("@explenetion", rtExplenetion.Text);
                         cmd.Parameters.AddWithValue("@username", DBM.Username.Trim());
-                        cmd.Parameters.AddWithValue("@questios", editor1.Text.ToString());
+                        cmd.Parameters.AddWithValue("@questios", editor1.Text);
                         cmd.Parameters.AddWithValue("@OPTION1", option1); cmd.Parameters.AddWithValue("@an1", answers1);
                         cmd.Parameters.AddWithValue("@OPTION2", option2); cmd.Parameters.AddWithValue("@an2", answers2);
                         cmd.Parameters.AddWithValue("@OPTION3", option3); cmd.Parameters.AddWithValue("@an3", answers3);
@@ -334,7 +333,7 @@ namespace TelsaNix
                     catch (Exception ex)
                     {
                         DBM.con_close_Main();
-                        DBM.Box_error(ex.Message.ToString());
+                        DBM.Box_error(ex.Message);
                     }
                     Cursor.Current = Cursors.Default;
                 }
@@ -570,9 +569,9 @@ namespace TelsaNix
                 search += " and q.Point = '" + txtSPoint.Text.Trim().Replace("'", "''") + "' ";
             }
 
-            if (!string.IsNullOrEmpty(cmbSCertified.Text.ToString()) && cmbSCertified.Text.ToString() != "All")
+            if (!string.IsNullOrEmpty(cmbSCertified.Text) && cmbSCertified.Text != "All")
             {
-                if (cmbSCertified.Text.ToString() == "Yes")
+                if (cmbSCertified.Text == "Yes")
                 {
                     search += " and q.VerifyMode = 'True' ";
                 }
@@ -582,9 +581,9 @@ namespace TelsaNix
                 }
             }
 
-            if (!string.IsNullOrEmpty(cmbSStatus.Text.ToString()) && cmbSStatus.Text.ToString() != "All")
+            if (!string.IsNullOrEmpty(cmbSStatus.Text) && cmbSStatus.Text != "All")
             {
-                if (cmbSStatus.Text.ToString() == "Active")
+                if (cmbSStatus.Text == "Active")
                 {
                     search += " and q.Status = 'True' ";
                 }
@@ -597,10 +596,10 @@ namespace TelsaNix
 
             }
 
-            if (!string.IsNullOrEmpty(cmbSDifficulty.Text.ToString()) && cmbSDifficulty.Text.ToString() != "All")
+            if (!string.IsNullOrEmpty(cmbSDifficulty.Text) && cmbSDifficulty.Text != "All")
             {
                 // The first letter of Easy, Medium or High gives the stored level code E, M or H.
-                search += " and q.Level = '" + cmbSDifficulty.Text.Substring(0, 1).ToString().Replace("'", "''") + "' ";
+                search += " and q.Level = '" + cmbSDifficulty.Text.Substring(0, 1).Replace("'", "''") + "' ";
             }
 
 
@@ -659,7 +658,7 @@ namespace TelsaNix
 
         #region Pan Exp All Hide
 
-        private void btnSaveanshistandexp_Click(object sender, EventArgs e)
+        private void btnCloseAnsHint_Click(object sender, EventArgs e)
         {
             // btn close hint panel
             pnAnsHint.Hide();

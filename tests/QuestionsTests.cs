@@ -232,7 +232,7 @@ namespace TelsaNix.Tests
             var panel = C<Panel>(form, "pnAnsHint");
             Ui.Call(form, "linkLabel1_LinkClicked", new LinkLabelLinkClickedEventArgs(null));
             Assert.True(panel.Visible);
-            Ui.Call(form, "btnSaveanshistandexp_Click");
+            Ui.Call(form, "btnCloseAnsHint_Click");
             Assert.False(panel.Visible);
             form.Close();
         }
