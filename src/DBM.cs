@@ -39,7 +39,7 @@ namespace TelsaNix
                 DBM.con_close_Main();
             }
             catch (Exception Ex)
-            { DBM.Box_error("System Error :" + Ex.Message.ToString()); }
+            { DBM.Box_error("System Error :" + Ex.Message); }
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace TelsaNix
                 da.Fill(dt);
             }
             catch (Exception Ex)
-            { DBM.Box_error("System Error :" + Ex.Message.ToString()); }
+            { DBM.Box_error("System Error :" + Ex.Message); }
             return dt;
         }
 

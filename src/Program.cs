@@ -20,13 +20,13 @@ namespace TelsaNix
                 DBM.con_close_Main();
             }
             catch (Exception Ex)
-            { DBM.Box_error("System Error :" + Ex.Message.ToString()); }
+            { DBM.Box_error("System Error :" + Ex.Message); }
             try
             {
                 DBMLIC.Connection();
             }
             catch (Exception Ex)
-            { DBM.Box_error("System Error :" + Ex.Message.ToString()); }
+            { DBM.Box_error("System Error :" + Ex.Message); }
             Application.Run(StartForm(args.Length > 0 ? args[0] : "Questions"));
         }
 

@@ -27,13 +27,12 @@ namespace TelsaNix
 
         public void FillData()
         {
-            DataTable dt8 = new DataTable();
-            dt8 = DBM.SelectMethod("Select * from SCHOOLSETTING");
-            if (dt8.Rows.Count > 0)
+            DataTable dt = DBM.SelectMethod("Select * from SCHOOLSETTING");
+            if (dt.Rows.Count > 0)
             {
                 // Only the first row is read, even when the table holds several.
-                stid = Convert.ToInt32(dt8.Rows[0]["SCHOOL_ID"].ToString());
-                txtSchoolTitle.Text = dt8.Rows[0]["SCHOOL"].ToString();
+                stid = Convert.ToInt32(dt.Rows[0]["SCHOOL_ID"].ToString());
+                txtSchoolTitle.Text = dt.Rows[0]["SCHOOL"].ToString();
 
 
             }
@@ -57,7 +56,7 @@ namespace TelsaNix
             DBM.con_open_Main();
             // Doubling single quotes keeps an apostrophe in the title inside the N'...' literal;
             // the N prefix keeps non-ASCII characters.
-            string title = txtSchoolTitle.Text.ToString().Replace("'", "''");
+            string title = txtSchoolTitle.Text.Replace("'", "''");
             if (stid != 0)
             {
 
@@ -84,8 +83,8 @@ namespace TelsaNix
 
         private void SchoolSettings_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Character 27 is Esc; the form sees it before the text box because KeyPreview is set.
-            if (e.KeyChar == 27) Close();
+            // The form sees Esc before the text box because KeyPreview is set.
+            if (e.KeyChar == (char)Keys.Escape) Close();
         }
 
         protected override void Dispose(bool disposing)

@@ -169,9 +169,8 @@ namespace TelsaNix
         {
             switch (e.KeyChar)
             {
-                // Escape; the form sets KeyPreview so this fires even while the text box has
-                // focus.
-                case '\x1b':
+                // The form sets KeyPreview, so Esc closes it even while the text box has focus.
+                case (char)Keys.Escape:
                     Close();
                     break;
             }
