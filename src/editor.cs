@@ -111,7 +111,7 @@ namespace TelsaNix
 
         private void fontDialog1_Apply(object sender, EventArgs e)
         {
-            rtBox.SelectionFont = fontDialog1.Font;
+            rtBox.SelectionFont = new System.Drawing.Font(fontDialog1.Font, fontDialog1.Font.Style);
         }
 
         private void toolStripbtnNew_Click(object sender, EventArgs e)
@@ -172,7 +172,7 @@ namespace TelsaNix
         {
             if (fontDialog1.ShowDialog() == DialogResult.OK)
             {
-                rtBox.SelectionFont = fontDialog1.Font;
+                rtBox.SelectionFont = new System.Drawing.Font(fontDialog1.Font, fontDialog1.Font.Style);
             }
         }
 

@@ -49,9 +49,14 @@ namespace TelsaNix.Tests
             fontDialog.Font = new Font(FontFamily.GenericSerif, 20);
             Assert.Equal(new[] { "dialog" }, Ui.Boxes(() => Ui.Call(ed, "toolStripbtnFont_Click"), dialogs: DialogResult.OK));
             Assert.Equal(20, box.SelectionFont.Size);
+            // Mono's dialog disposes its font when the choice changes; the box still draws.
+            fontDialog.Font.Dispose();
+            box.Refresh();
             fontDialog.Font = new Font(FontFamily.GenericSansSerif, 14);
             Ui.Call(ed, "fontDialog1_Apply");
             Assert.Equal(14, box.SelectionFont.Size);
+            fontDialog.Font.Dispose();
+            box.Refresh();
 
             Ui.Get<ColorDialog>(ed, "colorDialog1").Color = Color.Red;
             Ui.Boxes(() => Ui.Call(ed, "toolStripbtnFontColor_Click"), dialogs: DialogResult.OK);
